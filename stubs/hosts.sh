@@ -11,8 +11,10 @@ if ! lpstat -r 2>/dev/null | grep -q "scheduler is running"; then
   cupsd
   for i in $(seq 50); do lpstat -r 2>/dev/null | grep -q "scheduler is running" && break; sleep 0.2; done
 fi
+# A raw queue: Mono's print is already laid out on the page, and CUPS's own turning of a landscape
+# print would turn every page after the first once more.
 if ! lpstat -p PDF >/dev/null 2>&1; then
-  lpadmin -p PDF -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_noopt.ppd -E
+  lpadmin -p PDF -v cups-pdf:/ -m raw -E 2>/dev/null
   lpadmin -d PDF
 fi
 

@@ -14,7 +14,7 @@ namespace Teroid.DataGridViewPrintControl
     {
         private List<DataGridViewColumn> columns;
         private List<DataGridViewRow> rows;
-        private float rowHeight;
+        private float dpi, rowHeight;
         private int rowsPerPage, pageCount, page;
 
         public DataGridView DataGridView { get; set; }
@@ -45,6 +45,15 @@ namespace Teroid.DataGridViewPrintControl
             using (PrintDocument document = CreateDocument())
             using (PrintPreviewDialog dialog = new PrintPreviewDialog())
             {
+                // Mono's preview draws every page on the paper as it stands, whatever the
+                // orientation, so a landscape page is previewed on the paper turned.
+                PageSettings settings = document.DefaultPageSettings;
+                if (settings.Landscape)
+                {
+                    PaperSize paper = settings.PaperSize;
+                    settings.PaperSize = new PaperSize(paper.PaperName, paper.Height, paper.Width);
+                    settings.Landscape = false;
+                }
                 dialog.Document = document;
                 dialog.ShowDialog();
             }
@@ -62,17 +71,21 @@ namespace Teroid.DataGridViewPrintControl
 
         /// <summary>
         /// Lays the rows out into pages before the first page is drawn, so that every page knows the
-        /// count of pages. Sizes are in hundredths of an inch, the unit of the page's graphics.
+        /// count of pages. Under Mono, text lands in the drawing surface's own unit whatever the page
+        /// unit, so pages are drawn in points on paper and in hundredths of an inch in the preview.
         /// </summary>
         private void Document_BeginPrint(object sender, PrintEventArgs e)
         {
-            PageSettings settings = ((PrintDocument)sender).DefaultPageSettings;
-            Rectangle area = MarginArea(settings);
+            PrintDocument document = (PrintDocument)sender;
+            dpi = document.PrintController.IsPreview ? 100 : 72;
+            PageSettings settings = document.DefaultPageSettings;
+            float height = (settings.Landscape ? settings.PaperSize.Width : settings.PaperSize.Height) - settings.Margins.Top - settings.Margins.Bottom;
+            height = height * dpi / 100;
             columns = DataGridView.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
             rows = DataGridView.Rows.Cast<DataGridViewRow>().Where(r => r.Visible && !r.IsNewRow).ToList();
-            rowHeight = DataGridView.Font.GetHeight(100) + 8;
-            float margins = 2 * HeaderFont.GetHeight(100) + 2 * FooterFont.GetHeight(100) + NumberFont.GetHeight(100);
-            rowsPerPage = Math.Max(1, (int)((area.Height - margins) / rowHeight) - 1);
+            rowHeight = DataGridView.Font.GetHeight(dpi) * 1.5f;
+            height -= 2 * HeaderFont.GetHeight(dpi) + 2 * FooterFont.GetHeight(dpi) + NumberFont.GetHeight(dpi);
+            rowsPerPage = Math.Max(1, (int)(height / rowHeight) - 1);
             pageCount = Math.Max(1, (rows.Count + rowsPerPage - 1) / rowsPerPage);
             page = 0;
         }
@@ -80,7 +93,9 @@ namespace Teroid.DataGridViewPrintControl
         private void Document_PrintPage(object sender, PrintPageEventArgs e)
         {
             Graphics g = e.Graphics;
-            Rectangle area = e.MarginBounds;
+            g.PageUnit = dpi == 72 ? GraphicsUnit.Point : GraphicsUnit.Display;
+            Rectangle margins = e.MarginBounds;
+            RectangleF area = new RectangleF(margins.X * dpi / 100, margins.Y * dpi / 100, margins.Width * dpi / 100, margins.Height * dpi / 100);
             StringFormat format = new StringFormat();
             format.Alignment = StringAlignment.Center;
             format.LineAlignment = StringAlignment.Center;
@@ -92,7 +107,7 @@ namespace Teroid.DataGridViewPrintControl
             }
 
             float top = area.Top;
-            float height = 2 * HeaderFont.GetHeight(g);
+            float height = 2 * HeaderFont.GetHeight(dpi);
             DrawText(g, PageHeader, HeaderFont, PageHeaderColor, new RectangleF(area.Left, top, area.Width, height), format);
             top += height;
 
@@ -107,9 +122,10 @@ namespace Teroid.DataGridViewPrintControl
             }
 
             page++;
-            float bottom = area.Bottom - NumberFont.GetHeight(g);
-            DrawText(g, PageNumber(), NumberFont, PageNumberColor, new RectangleF(area.Left, bottom, area.Width, NumberFont.GetHeight(g)), format);
-            height = 2 * FooterFont.GetHeight(g);
+            height = NumberFont.GetHeight(dpi);
+            float bottom = area.Bottom - height;
+            DrawText(g, PageNumber(), NumberFont, PageNumberColor, new RectangleF(area.Left, bottom, area.Width, height), format);
+            height = 2 * FooterFont.GetHeight(dpi);
             DrawText(g, PageFooter, FooterFont, PageFooterColor, new RectangleF(area.Left, bottom - height, area.Width, height), format);
             e.HasMorePages = page < pageCount;
         }
@@ -117,7 +133,7 @@ namespace Teroid.DataGridViewPrintControl
         /// <summary>
         /// Draws one line of the table; with a right-to-left grid the first column is at the right.
         /// </summary>
-        private void DrawRow(Graphics g, List<string> texts, float[] widths, Rectangle area, float top, StringFormat format, bool header)
+        private void DrawRow(Graphics g, List<string> texts, float[] widths, RectangleF area, float top, StringFormat format, bool header)
         {
             float left = DataGridView.RightToLeft == RightToLeft.Yes ? area.Right : area.Left;
             for (int i = 0; i < texts.Count; i++)
@@ -163,13 +179,6 @@ namespace Teroid.DataGridViewPrintControl
                 }
             }
             return text;
-        }
-
-        private static Rectangle MarginArea(PageSettings settings)
-        {
-            Rectangle bounds = settings.Bounds;
-            Margins m = settings.Margins;
-            return new Rectangle(bounds.Left + m.Left, bounds.Top + m.Top, bounds.Width - m.Left - m.Right, bounds.Height - m.Top - m.Bottom);
         }
 
         private Font HeaderFont { get { return PageHeaderFont ?? DataGridView.Font; } }
