@@ -19,7 +19,7 @@ if ! lpstat -p PDF >/dev/null 2>&1; then
 fi
 
 pidfile=/tmp/sqlexpress.pid
-if ! { [ -f $pidfile ] && kill -0 "$(cat $pidfile)" 2>/dev/null; }; then
+if ! grep -q SqlExpress "/proc/$(cat $pidfile 2>/dev/null)/cmdline" 2>/dev/null; then
   dll=$here/SqlExpress/bin/Debug/net10.0/SqlExpress.dll
   [ -f "$dll" ] || dotnet build "$here/SqlExpress" -v q
   rm -f /tmp/sqlexpress-user

@@ -25,12 +25,12 @@ namespace SqlExpress
                 Database database;
                 if (!attached.TryGetValue(path, out database) || !File.Exists(path))
                 {
-                    bool created = !File.Exists(path);
+                    string schema = File.Exists(path) ? null : File.ReadAllText(Path.ChangeExtension(path, ".sql"));
                     database = new Database { Connection = new SqliteConnection("Data Source=" + path) };
                     database.Connection.Open();
-                    if (created)
+                    if (schema != null)
                     {
-                        database.Run(Translate(File.ReadAllText(Path.ChangeExtension(path, ".sql"))));
+                        database.Run(Translate(schema));
                         if (stock != null)
                         {
                             database.Load(stock);
