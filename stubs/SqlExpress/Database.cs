@@ -2,6 +2,7 @@
 // T-SQL that the sales screen and its schema send, turned into SQLite's.
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Microsoft.Data.Sqlite;
 
@@ -43,12 +44,12 @@ namespace SqlExpress
         }
 
         /// <summary>
-        /// Each line of the stock file is a camera's name and the count bought, separated by a tab:
+        /// Each line of the stock file, but the comments, is a camera's name and the count bought, separated by a tab:
         /// the camera group and a purchase row, as the program's other screens would write them.
         /// </summary>
         private void Load(string stock)
         {
-            foreach (string line in File.ReadAllLines(stock))
+            foreach (string line in File.ReadAllLines(stock).Where(l => !l.StartsWith("#")))
             {
                 string[] fields = line.Split('\t');
                 using (SqliteCommand command = Connection.CreateCommand())
