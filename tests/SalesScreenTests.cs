@@ -332,15 +332,14 @@ namespace Tests
                 screen.Click("button1");
             }
 
-            string pdf = null;
-            for (int i = 0; i < 300 && pdf == null; i++)
+            string pdf = null, info = "";
+            for (int i = 0; i < 300 && !info.Contains("Pages:"); i++)
             {
                 Thread.Sleep(100);
                 pdf = Directory.GetFiles(folder, "*.pdf").FirstOrDefault();
+                info = pdf == null ? "" : Run("pdfinfo", pdf);
             }
-            Assert.NotNull(pdf);
-            Thread.Sleep(500);
-            string info = Run("pdfinfo", pdf), text = Run("pdftotext", pdf + " -");
+            string text = Run("pdftotext", pdf + " -");
             Assert.Contains("Pages:           1", info);
             Assert.Contains("841 x 595", info);
             Assert.Contains("111", text);
