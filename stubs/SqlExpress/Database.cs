@@ -27,7 +27,9 @@ namespace SqlExpress
                 if (!attached.TryGetValue(path, out database) || !File.Exists(path))
                 {
                     string schema = File.Exists(path) ? null : File.ReadAllText(Path.ChangeExtension(path, ".sql"));
-                    database = new Database { Connection = new SqliteConnection("Data Source=" + path) };
+                    // No pooling: the connection replaced here is left open, and a pool would hand it,
+                    // still on the deleted file, to the next open of the same path.
+                    database = new Database { Connection = new SqliteConnection("Data Source=" + path + ";Pooling=False") };
                     database.Connection.Open();
                     if (schema != null)
                     {
