@@ -11,9 +11,10 @@ namespace WindowsFormsApplication1
         /// <summary>
         /// SelTasviye is 1 while part of the price is unpaid and no settlement date has been typed,
         /// and 0 otherwise. TSum is the stock of the selected camera, worked out in
-        /// KTextBox1_SelectedValueChanged.
+        /// KTextBox1_SelectedValueChanged. TedadKH is the quantity of the picked sale while its camera
+        /// stays selected, and 0 otherwise.
         /// </summary>
-        private int SelTasviye = 0, ID = 0, Sum1 = 0, Sum2 = 0, TSum = 0;
+        private int SelTasviye = 0, ID = 0, Sum1 = 0, Sum2 = 0, TSum = 0, TedadKH = 0;
         private SqlDataReader dr;
 
         public TTOutPut()
@@ -91,6 +92,7 @@ namespace WindowsFormsApplication1
                         }
                         catch
                         {
+                            con.Close();
                             MessageBox.Show("خطا در ثبت اطلاعات", "پیغام", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
@@ -249,8 +251,8 @@ namespace WindowsFormsApplication1
                 else
                 {
                     KTextBox10.Enabled = true;
-                    // The flag is set before the date is reset to the empty mask.
-                    // KTextBox10_TextChanged leaves the flag alone for the mask, so it stays 1.
+                    // The flag is set before the date is reset to the empty mask, and
+                    // KTextBox10_TextChanged, with the box enabled, keeps it 1.
                     SelTasviye = 1;
                     KTextBox10.Text = "13__/__/__";
                 }
@@ -264,10 +266,15 @@ namespace WindowsFormsApplication1
         private void KTextBox10_TextChanged(System.Object sender, System.EventArgs e)
         {
             // Any text other than the empty mask clears the flag, even a date that is only partly
-            // typed.
+            // typed; the empty mask sets it again while the box is enabled, that is while a balance
+            // is left.
             if (KTextBox10.Text != "13__/__/__")
             {
                 SelTasviye = 0;
+            }
+            else if (KTextBox10.Enabled)
+            {
+                SelTasviye = 1;
             }
         }
 
@@ -411,9 +418,10 @@ namespace WindowsFormsApplication1
             }
             // The cell indexes follow the column order of the SELECT and of the designer columns,
             // so the three must change together. ID is used by Delete and Edit.
-            ID = Convert.ToInt16(dataGridView1.Rows[dataGridView1.CurrentRow.Index].Cells[0].Value.ToString());
+            ID = Convert.ToInt32(dataGridView1.Rows[dataGridView1.CurrentRow.Index].Cells[0].Value.ToString());
             KTextBox1.Text = dataGridView1.Rows[dataGridView1.CurrentRow.Index].Cells[1].Value.ToString();
             KTextBox2.Text = dataGridView1.Rows[dataGridView1.CurrentRow.Index].Cells[2].Value.ToString();
+            int.TryParse(KTextBox2.Text, out TedadKH);
             KTextBox3.Text = dataGridView1.Rows[dataGridView1.CurrentRow.Index].Cells[3].Value.ToString();
             KTextBox4.Text = dataGridView1.Rows[dataGridView1.CurrentRow.Index].Cells[4].Value.ToString();
             KTextBox5.Text = dataGridView1.Rows[dataGridView1.CurrentRow.Index].Cells[5].Value.ToString();
@@ -435,6 +443,7 @@ namespace WindowsFormsApplication1
         private void KTextBox1_SelectedValueChanged(System.Object sender, System.EventArgs e)
         {
             LBMojodi.Text = "0";
+            TedadKH = 0;
             con.Open();
             // Stock for a camera is the sum of TedadV (units bought) minus the sum of TedadKH
             // (units sold) over every Anbar row with that name. No wildcards are added, so this
@@ -490,9 +499,9 @@ namespace WindowsFormsApplication1
                 if (KTextBox1.Text != "انتخاب کنید" && KTextBox2.Text != "" && KTextBox3.Text != "" && KTextBox4.Text != ""
                     && KTextBox5.Text != "13__/__/__" && KTextBox6.Text != "" && KTextBox7.Text != "" && KTextBox8.Text != "")
                 {
-                    // This is the same 1-to-TSum bound as add, using the stock from the last
-                    // camera selection.
-                    if (int.Parse(KTextBox2.Text) > 0 && int.Parse(KTextBox2.Text) <= TSum)
+                    // This is the bound of add, using the stock from the last camera selection; the
+                    // picked sale's own units are already subtracted from it, so they count back.
+                    if (int.Parse(KTextBox2.Text) > 0 && int.Parse(KTextBox2.Text) <= TSum + TedadKH)
                     {
                         try
                         {
@@ -534,6 +543,7 @@ namespace WindowsFormsApplication1
                         }
                         catch
                         {
+                            con.Close();
                             MessageBox.Show("خطا در ثبت اطلاعات", "پیغام", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }

@@ -147,22 +147,45 @@ namespace Tests
         }
 
         [Fact]
-        public void AFailingInsertShowsTheErrorMessage()
+        public void AFailingInsertShowsTheErrorMessageAndAddWorksAgain()
         {
             Screen.Reset(Canon, 5);
             using (Screen screen = new Screen().Open())
             {
                 screen.Fill(Canon, "2");
-                Screen.Query("DROP TABLE Anbar");
-                try
-                {
-                    Assert.Equal(Failed, screen.Click("BTNAdd"));
-                }
-                finally
-                {
-                    string schema = File.ReadAllText(Path.Combine(Application.StartupPath, "DatabaseB.sql"));
-                    Screen.Query(schema.Split(';').Single(s => s.Contains("CREATE TABLE Anbar")));
-                }
+                Assert.Equal(Failed, Failing(screen, "BTNAdd"));
+                Assert.Equal(Saved, screen.Click("BTNAdd"));
+            }
+        }
+
+        [Fact]
+        public void AFailingUpdateShowsTheErrorMessageAndCancelWorksAgain()
+        {
+            Screen.Reset(Canon, 5);
+            Screen.Sale(Canon, 2, "100", "رضا", "1399/05/10");
+            using (Screen screen = new Screen().Open())
+            {
+                screen.PickRow(0);
+                Assert.Equal(Failed, Failing(screen, "BTNEdit"));
+                screen.Click("CancelBTN");
+                Assert.True(screen.Get<Button>("BTNAdd").Enabled);
+            }
+        }
+
+        /// <summary>
+        /// Clicks the button while the table Anbar is missing, then puts the table back from the schema.
+        /// </summary>
+        private static string Failing(Screen screen, string button)
+        {
+            Screen.Query("DROP TABLE Anbar");
+            try
+            {
+                return screen.Click(button);
+            }
+            finally
+            {
+                string schema = File.ReadAllText(Path.Combine(Application.StartupPath, "DatabaseB.sql"));
+                Screen.Query(schema.Split(';').Single(s => s.Contains("CREATE TABLE Anbar")));
             }
         }
 
@@ -171,6 +194,7 @@ namespace Tests
         {
             Screen.Reset(Canon, 5);
             Screen.Sale(Canon, 2, "100", "رضا", "1399/05/10");
+            Screen.Query("UPDATE Anbar SET id=40000 WHERE VK=@p0", "11");
             using (Screen screen = new Screen().Open())
             {
                 screen.PickRow(0);
@@ -195,12 +219,12 @@ namespace Tests
             using (Screen screen = new Screen().Open())
             {
                 screen.PickRow(1);
-                screen["KTextBox2"] = "3";
+                screen["KTextBox2"] = "5";
                 screen["KTextBox4"] = "علی";
                 Assert.Equal("اطلاعات با موفقیت ویرایش شد", screen.Click("BTNEdit"));
 
                 var sales = Screen.Sales();
-                Assert.Equal("3", sales.Rows[1]["TedadKH"]);
+                Assert.Equal("5", sales.Rows[1]["TedadKH"]);
                 Assert.Equal("علی", sales.Rows[1]["Kharidar"]);
                 Assert.Equal("مریم", sales.Rows[0]["Kharidar"]);
                 Assert.False(screen.Get<Button>("BTNEdit").Enabled);
@@ -218,7 +242,7 @@ namespace Tests
                 screen["KTextBox4"] = "";
                 Assert.Equal("لطفا تمامی فیلد ها را پر کنید", screen.Click("BTNEdit"));
                 screen["KTextBox4"] = "علی";
-                screen["KTextBox2"] = "4";
+                screen["KTextBox2"] = "6";
                 Assert.Equal(TooMany, screen.Click("BTNEdit"));
                 Assert.Equal("رضا", Screen.Sales().Rows[0]["Kharidar"]);
             }
