@@ -77,13 +77,13 @@ new System.Data.SqlClient.SqlConnection("Data Source=.\\SQLEXPRESS;"
         private System.Windows.Forms.Label Label16;
         private System.Windows.Forms.Label LBMojodi;
         private System.Windows.Forms.DataGridViewTextBoxColumn idNumber;
-        private System.Windows.Forms.DataGridViewTextBoxColumn NameKashi;
+        private System.Windows.Forms.DataGridViewTextBoxColumn NameDorbin;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column3;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column4;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Froshande;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Geymat;
-        private System.Windows.Forms.DataGridViewTextBoxColumn DateV;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Tozih;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Kharidar;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DateKH;
+        private System.Windows.Forms.DataGridViewTextBoxColumn GeymatFi;
+        private System.Windows.Forms.DataGridViewTextBoxColumn GeymatKol;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column5;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column6;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column7;
@@ -154,13 +154,13 @@ new System.Data.SqlClient.SqlConnection("Data Source=.\\SQLEXPRESS;"
             this.dataGridViewPrintControl1 = new Teroid.DataGridViewPrintControl.DataGridViewPrintControl();
             this.HomeBTN = new System.Windows.Forms.Button();
             this.idNumber = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.NameKashi = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.NameDorbin = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Froshande = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Geymat = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.DateV = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Tozih = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Kharidar = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DateKH = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.GeymatFi = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.GeymatKol = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column6 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -621,7 +621,7 @@ new System.Data.SqlClient.SqlConnection("Data Source=.\\SQLEXPRESS;"
             DataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridView1.ColumnHeadersDefaultCellStyle = DataGridViewCellStyle2;
             this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.idNumber, this.NameKashi, this.Column3, this.Column4, this.Froshande, this.Geymat, this.DateV, this.Tozih, this.Column5, this.Column6, this.Column7, this.Column8, this.Column9, this.Column1 });
+            this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.idNumber, this.NameDorbin, this.Column3, this.Column4, this.Kharidar, this.DateKH, this.GeymatFi, this.GeymatKol, this.Column5, this.Column6, this.Column7, this.Column8, this.Column9, this.Column1 });
             this.dataGridView1.Cursor = System.Windows.Forms.Cursors.Hand;
             DataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             DataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Window;
@@ -1088,13 +1088,13 @@ new System.Data.SqlClient.SqlConnection("Data Source=.\\SQLEXPRESS;"
             this.idNumber.ReadOnly = true;
             this.idNumber.Width = 50;
             // 
-            // NameKashi
+            // NameDorbin
             // 
-            this.NameKashi.DataPropertyName = "NameDorbin";
-            this.NameKashi.HeaderText = "نام دوربین";
-            this.NameKashi.Name = "NameKashi";
-            this.NameKashi.ReadOnly = true;
-            this.NameKashi.Width = 150;
+            this.NameDorbin.DataPropertyName = "NameDorbin";
+            this.NameDorbin.HeaderText = "نام دوربین";
+            this.NameDorbin.Name = "NameDorbin";
+            this.NameDorbin.ReadOnly = true;
+            this.NameDorbin.Width = 150;
             // 
             // Column3
             // 
@@ -1110,35 +1110,35 @@ new System.Data.SqlClient.SqlConnection("Data Source=.\\SQLEXPRESS;"
             this.Column4.Name = "Column4";
             this.Column4.ReadOnly = true;
             // 
-            // Froshande
+            // Kharidar
             // 
-            this.Froshande.DataPropertyName = "Kharidar";
-            this.Froshande.HeaderText = "نام خریدار";
-            this.Froshande.Name = "Froshande";
-            this.Froshande.ReadOnly = true;
-            this.Froshande.Width = 150;
+            this.Kharidar.DataPropertyName = "Kharidar";
+            this.Kharidar.HeaderText = "نام خریدار";
+            this.Kharidar.Name = "Kharidar";
+            this.Kharidar.ReadOnly = true;
+            this.Kharidar.Width = 150;
             // 
-            // Geymat
+            // DateKH
             // 
-            this.Geymat.DataPropertyName = "DateKH";
-            this.Geymat.HeaderText = "تاریخ فروش";
-            this.Geymat.Name = "Geymat";
-            this.Geymat.ReadOnly = true;
+            this.DateKH.DataPropertyName = "DateKH";
+            this.DateKH.HeaderText = "تاریخ فروش";
+            this.DateKH.Name = "DateKH";
+            this.DateKH.ReadOnly = true;
             // 
-            // DateV
+            // GeymatFi
             // 
-            this.DateV.DataPropertyName = "GeymatFi";
-            this.DateV.HeaderText = "قیمت واحد";
-            this.DateV.Name = "DateV";
-            this.DateV.ReadOnly = true;
+            this.GeymatFi.DataPropertyName = "GeymatFi";
+            this.GeymatFi.HeaderText = "قیمت واحد";
+            this.GeymatFi.Name = "GeymatFi";
+            this.GeymatFi.ReadOnly = true;
             // 
-            // Tozih
+            // GeymatKol
             // 
-            this.Tozih.DataPropertyName = "GeymatKol";
-            this.Tozih.HeaderText = "قیمت کل";
-            this.Tozih.Name = "Tozih";
-            this.Tozih.ReadOnly = true;
-            this.Tozih.Width = 80;
+            this.GeymatKol.DataPropertyName = "GeymatKol";
+            this.GeymatKol.HeaderText = "قیمت کل";
+            this.GeymatKol.Name = "GeymatKol";
+            this.GeymatKol.ReadOnly = true;
+            this.GeymatKol.Width = 80;
             // 
             // Column5
             // 
