@@ -22,7 +22,7 @@ namespace WindowsFormsApplication1
             InitializeComponent();
         }
 
-        private void BTNAdd_Click(System.Object sender, System.EventArgs e)
+        private void BTNAdd_Click(object sender, EventArgs e)
         {
             // The note and the settlement date are not required here; the settlement date is
             // checked through SelTasviye. The balance is derived, so it is not checked.
@@ -112,7 +112,7 @@ namespace WindowsFormsApplication1
             }
         }
 
-        private void CancelBTN_Click(System.Object sender, System.EventArgs e)
+        private void CancelBTN_Click(object sender, EventArgs e)
         {
             TTOutPut_Load(sender, e);
         }
@@ -177,25 +177,25 @@ namespace WindowsFormsApplication1
             SelTasviye = 0;
         }
 
-        private void HomeBTN_Click(System.Object sender, System.EventArgs e)
+        private void HomeBTN_Click(object sender, EventArgs e)
         {
             // The form is hidden rather than closed, so its fields and grid stay in memory.
             this.Hide();
         }
 
-        private void button1_Click(System.Object sender, System.EventArgs e)
+        private void button1_Click(object sender, EventArgs e)
         {
             // The print control is bound to dataGridView1, so it prints only the rows the grid
             // shows now, including any search filter.
             dataGridViewPrintControl1.Print();
         }
 
-        private void BTNPrint_Click(System.Object sender, System.EventArgs e)
+        private void BTNPrint_Click(object sender, EventArgs e)
         {
             dataGridViewPrintControl1.PrintPreview();
         }
 
-        private void BTNDel_Click(System.Object sender, System.EventArgs e)
+        private void BTNDel_Click(object sender, EventArgs e)
         {
             // ID is 0 until a grid row is clicked, and TTOutPut_Load sets it back to 0.
             if (ID > 0)
@@ -213,7 +213,7 @@ namespace WindowsFormsApplication1
             }
         }
 
-        private void KTextBox6_TextChanged(System.Object sender, System.EventArgs e)
+        private void KTextBox6_TextChanged(object sender, EventArgs e)
         {
             if (KTextBox6.Text != "")
             {
@@ -227,7 +227,7 @@ namespace WindowsFormsApplication1
             }
         }
 
-        private void KTextBox8_TextChanged(System.Object sender, System.EventArgs e)
+        private void KTextBox8_TextChanged(object sender, EventArgs e)
         {
             if (KTextBox8.Text != "")
             {
@@ -263,7 +263,7 @@ namespace WindowsFormsApplication1
             }
         }
 
-        private void KTextBox10_TextChanged(System.Object sender, System.EventArgs e)
+        private void KTextBox10_TextChanged(object sender, EventArgs e)
         {
             // Any text other than the empty mask clears the flag, even a date that is only partly
             // typed; the empty mask sets it again while the box is enabled, that is while a balance
@@ -278,13 +278,13 @@ namespace WindowsFormsApplication1
             }
         }
 
-        #region CheckBox
+        #region Search
 
         /// <summary>
         /// Each search mode enables only its own input. Clearing the three search boxes fires their
         /// TextChanged handlers, and each one reruns its query.
         /// </summary>
-        private void radioButton1_Click(System.Object sender, System.EventArgs e)
+        private void radioButton1_Click(object sender, EventArgs e)
         {
             txtProNet1.Text = "";
             txtProNet2.Text = "";
@@ -303,7 +303,7 @@ namespace WindowsFormsApplication1
             button6.Enabled = false;
         }
 
-        private void radioButton3_Click(System.Object sender, System.EventArgs e)
+        private void radioButton3_Click(object sender, EventArgs e)
         {
             txtProNet1.Text = "";
             txtProNet2.Text = "";
@@ -322,7 +322,7 @@ namespace WindowsFormsApplication1
             button6.Enabled = false;
         }
 
-        private void radioButton4_Click(System.Object sender, System.EventArgs e)
+        private void radioButton4_Click(object sender, EventArgs e)
         {
             txtProNet1.Text = "";
             txtProNet2.Text = "";
@@ -341,7 +341,7 @@ namespace WindowsFormsApplication1
             button6.Enabled = false;
         }
 
-        private void radioButton2_Click(System.Object sender, System.EventArgs e)
+        private void radioButton2_Click(object sender, EventArgs e)
         {
             txtProNet1.Text = "";
             txtProNet2.Text = "";
@@ -360,7 +360,7 @@ namespace WindowsFormsApplication1
             button6.Enabled = true;
         }
 
-        private void txtProNet1_TextChanged(System.Object sender, System.EventArgs e)
+        private void txtProNet1_TextChanged(object sender, EventArgs e)
         {
             con.Open();
             // The search text is matched as a substring, so empty text lists every sale row with a
@@ -373,7 +373,7 @@ namespace WindowsFormsApplication1
             con.Close();
         }
 
-        private void txtProNet2_TextChanged(System.Object sender, System.EventArgs e)
+        private void txtProNet2_TextChanged(object sender, EventArgs e)
         {
             con.Open();
             SqlDataAdapter da = new SqlDataAdapter("SELECT id,NameDorbin,TedadKH,NumberFaktor,Kharidar,DateKH,GeymatFi,GeymatKol,MablagDade,MablagBagi,DateTasviye,Tel,Address,Tozih FROM Anbar WHERE NumberFaktor LIKE N'%' + @Search + N'%' AND VK=11", con);
@@ -384,7 +384,7 @@ namespace WindowsFormsApplication1
             con.Close();
         }
 
-        private void txtProNet3_TextChanged(System.Object sender, System.EventArgs e)
+        private void txtProNet3_TextChanged(object sender, EventArgs e)
         {
             con.Open();
             SqlDataAdapter da = new SqlDataAdapter("SELECT id,NameDorbin,TedadKH,NumberFaktor,Kharidar,DateKH,GeymatFi,GeymatKol,MablagDade,MablagBagi,DateTasviye,Tel,Address,Tozih FROM Anbar WHERE Kharidar LIKE N'%' + @Search + N'%' AND VK=11", con);
@@ -395,7 +395,7 @@ namespace WindowsFormsApplication1
             con.Close();
         }
 
-        private void button6_Click(System.Object sender, System.EventArgs e)
+        private void button6_Click(object sender, EventArgs e)
         {
             con.Open();
             // BETWEEN includes both ends. The dates are passed as the text typed in the boxes.
@@ -409,7 +409,7 @@ namespace WindowsFormsApplication1
         }
         #endregion
 
-        private void dataGridView1_CellClick(System.Object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
+        private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // CurrentRow is null when the grid has no rows.
             if (dataGridView1.CurrentRow == null)
@@ -440,7 +440,7 @@ namespace WindowsFormsApplication1
             BTNAdd.Enabled = false;
         }
 
-        private void KTextBox1_SelectedValueChanged(System.Object sender, System.EventArgs e)
+        private void KTextBox1_SelectedValueChanged(object sender, EventArgs e)
         {
             LBMojodi.Text = "0";
             TedadKH = 0;
@@ -492,7 +492,7 @@ namespace WindowsFormsApplication1
         /// Unlike add, this does not require phone or address and does not check SelTasviye. VK and
         /// Image are left unchanged.
         /// </summary>
-        private void BTNEdit_Click(System.Object sender, System.EventArgs e)
+        private void BTNEdit_Click(object sender, EventArgs e)
         {
             if (ID > 0)
             {
